@@ -106,7 +106,7 @@ namespace DorsaZa.Tests
         }
 
         [Fact]
-        public void WhatTheReplyLeavesOutStaysNull()
+        public void WhatTheReplyLeavesOutStaysUnset()
         {
             Assert.Null(Read<AttendanceJsonObject>("{'ErrorMessage':'No record'}").Result);
             Assert.Null(Read<LeaveTypeJsonObject>("{'Result':{'Status':'OK'}}").Result.LeaveTypeObj);
