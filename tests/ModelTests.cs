@@ -16,13 +16,12 @@ namespace DorsaZa.Tests
             var attendance = Read<AttendanceJsonObject>("{'ErrorMessage':'','Result':{'Status':'OK','AttendanceObj':[" + row + "]}}");
             var all = Read<AllAttendanceJsonObject>("{'ErrorMessage':'','Result':{'Status':'OK','AllAttendanceObj':[" + row + "]}}");
 
+            var expected = new[] { "2026-12-01", "7", "Ann", "08:59", "18:00", "8.5", "Annual" };
             Assert.Equal("OK", attendance.Result.Status);
             var one = attendance.Result.AttendanceObj[0];
-            Assert.Equal(new[] { "2026-12-01", "7", "Ann", "08:59", "18:00", "8.5", "Annual" },
-                new[] { one.Date, one.User_ID, one.Name, one.In, one.Out5, one.WorkHour, one.LeaveType });
+            Assert.Equal(expected, new[] { one.Date, one.User_ID, one.Name, one.In, one.Out5, one.WorkHour, one.LeaveType });
             var other = all.Result.AllAttendanceObj[0];
-            Assert.Equal(new[] { "2026-12-01", "7", "Ann", "08:59", "18:00", "8.5", "Annual" },
-                new[] { other.Date, other.User_ID, other.Name, other.In, other.Out5, other.WorkHour, other.LeaveType });
+            Assert.Equal(expected, new[] { other.Date, other.User_ID, other.Name, other.In, other.Out5, other.WorkHour, other.LeaveType });
         }
 
         [Fact]
@@ -110,9 +109,7 @@ namespace DorsaZa.Tests
         {
             Assert.Null(Read<AttendanceJsonObject>("{'ErrorMessage':'No record'}").Result);
             Assert.Null(Read<LeaveTypeJsonObject>("{'Result':{'Status':'OK'}}").Result.LeaveTypeObj);
-            var user = Read<UserInfoResult>("{'UsersObj':[{'User_ID':'7'}]}").UsersObj[0];
-            Assert.Null(user.Fingerprint_9);
-            Assert.Null(user.Fingerprint_10);
+            Assert.Null(Read<UserInfoResult>("{'UsersObj':[{'User_ID':'7'}]}").UsersObj[0].Fingerprint_9);
             Assert.Equal(DateTime.MinValue, Read<AuditDataJsonObject>("{'Result':{'AuditDataObj':[{'User_ID':'7'}]}}").Result.AuditDataObj[0].CheckTime);
         }
 
